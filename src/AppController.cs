@@ -1,0 +1,4 @@
+public class AppController
+{
+	public static bool adShowing = false;
+}
