@@ -66,6 +66,7 @@ public class VungleScript : MonoBehaviour
 		simpleAd = false;
 		rewardedAd = false;
 		AppController.adShowing = false;
+		Time.timeScale = 1;
 	}
 
 	void adPlayableEvent(bool playable)

@@ -13,6 +13,8 @@ public class VungleScriptTests
 		script.SendMessage("OnEnable");
 		script.SendMessage("Start");
 		Assert.Equal(new[] { "id" }, Vungle.placements);
+		float paused = 1;
+		Vungle.onAdStartedEvent += id => paused = Time.timeScale;
 
 		VungleScript.rewardedAd = true;
 		AppController.adShowing = true;
@@ -20,7 +22,8 @@ public class VungleScriptTests
 		Vungle.playAd("id", true);
 		Assert.Equal(0, Data.rewardedAdsWatched);
 		Assert.False(AppController.adShowing);
-		Assert.Equal(0, Time.timeScale);
+		Assert.Equal(0, paused);
+		Assert.Equal(1, Time.timeScale);
 
 		VungleScript.rewardedAd = true;
 		Vungle.playAd("id", true);
